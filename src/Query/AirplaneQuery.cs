@@ -105,7 +105,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
             //create root
             System.Xml.XmlElement airplaneQuery = xmlDocument.CreateElement("airplaneQuery");
             //set attributes
-            airplaneQuery.SetAttribute("object id", this.Id.ToString());
+            airplaneQuery.SetAttribute("objectId", this.Id.ToString());
             airplaneQuery.SetAttribute("cabinClassField", this.CabinClass.ToString());
             airplaneQuery.SetAttribute("tripTypeField", this.TripType.ToString());
             airplaneQuery.SetAttribute("fromField", this.From);

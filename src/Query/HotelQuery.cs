@@ -75,9 +75,8 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
 		[SuppressMessage("Microsoft.Globalization", "CA1305:SpecifyIFormatProvider", MessageId = "System.String.Format(System.String,System.Object[])")]
 		public override string ToString()
 		{
-			// The text begins with a space, so "AmountGuest" comes through as " AmountGuest" when
-			// split. Values are not escaped.
-			return string.Format(" AmountGuest={0}&AmountRooms={1}&Brand={2}&CheckIn={3}&CheckOut={4}&Location={5}", AmountGuest, AmountRooms, Brand, CheckIn, CheckOut, Location);
+			// Values are not escaped.
+			return string.Format("AmountGuest={0}&AmountRooms={1}&Brand={2}&CheckIn={3}&CheckOut={4}&Location={5}", AmountGuest, AmountRooms, Brand, CheckIn, CheckOut, Location);
 		}
 	}
 
