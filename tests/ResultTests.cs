@@ -101,7 +101,8 @@ namespace FenriTor.Rendalor.ObjectModel.Tests
         [Fact]
         public void ItineraryResultBaseWritesItsFlightsAndFare()
         {
-            XmlElement element = Itinerary(500m, "UA", Flight("LH", "FRA", "JFK")).ToXml(new XmlDocument());
+            ItineraryResultBase itinerary = Itinerary(500m, "UA", Flight("LH", "FRA", "JFK"));
+            XmlElement element = itinerary.ToXml(new XmlDocument());
 
             XmlNodeList flights = element.SelectNodes("flight");
             Assert.Equal(2, flights.Count);
@@ -110,6 +111,7 @@ namespace FenriTor.Rendalor.ObjectModel.Tests
             Assert.Equal("UA", ((XmlElement)flights[1]).GetAttribute("airlineField"));
             Assert.Equal("FRA", ((XmlElement)flights[1]).GetAttribute("arrivalAtField"));
             Assert.Equal("500", ((XmlElement)element.SelectSingleNode("fareComponent/currency")).GetAttribute("amountField"));
+            Assert.Equal(string.Join(System.Environment.NewLine, "LH FRA-JFK", "UA JFK-FRA", "500", ""), itinerary.ToString());
         }
 
         [Fact]

@@ -50,6 +50,12 @@ namespace FenriTor.Rendalor.ObjectModel.Basic.Flight
             }
             return flight;
         }
+
+        public override string ToString()
+        {
+            return this.flightInformationField == null ? String.Format("{0}", this.airlineField)
+                : String.Format("{0} {1}-{2}", this.airlineField, this.flightInformationField.DepartureFrom, this.flightInformationField.ArrivalAt);
+        }
     }
 
     /// <summary>
