@@ -239,7 +239,6 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
             }
         }
         #endregion
-        //ToXml Ok
         //[CODE_ANALYSIS] calling member of XML doc
         [SuppressMessage("Microsoft.Design", "CA1059:MembersShouldNotExposeCertainConcreteTypes", MessageId = "System.Xml.XmlNode")]
         [SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods")]
@@ -268,7 +267,6 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
             return eventresultbase;
         }
 
-        //ToString Ok
         //[CODE_ANALYSIS] we dont want to localitze this implementaion
         [SuppressMessage("Microsoft.Globalization", "CA1305:SpecifyIFormatProvider", MessageId = "System.String.Format(System.String,System.Object[])")]
         public override string ToString()
@@ -320,7 +318,6 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
         }
 
         #region public overloaded
-        // ToXml ok
         public string ToXml()
         {
             // Create the xml document containing the Event
@@ -339,7 +336,6 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
             return xmlDocument.OuterXml;
         }
 
-        //ToString ok
         public override string ToString()
         {
             return this.ToXml().ToString();

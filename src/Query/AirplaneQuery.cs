@@ -98,7 +98,6 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
                 return iD;
             }
         }
-        //ToXml OK
         public System.Xml.XmlElement ToXml(System.Xml.XmlDocument xmlDocument)
         {
             if (xmlDocument == null) throw new ArgumentNullException("An externally visible method dereferences one of its reference arguments without verifying whether that argument is null (Nothing in Visual Basic).");
