@@ -273,15 +273,15 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
         {
             return String.Format(
                 "{0}{1}{2}{3}{4}{5}{6}{7}{8}{9}{10}",
-                this.userSessionIdField.Length == 0 ? string.Empty : this.userSessionIdField.ToString() + Environment.NewLine,
-                this.nameField.Length == 0 ? string.Empty : this.nameField.ToString() + Environment.NewLine,
+                this.userSessionIdField.Length == 0 ? string.Empty : this.userSessionIdField + Environment.NewLine,
+                this.nameField.Length == 0 ? string.Empty : this.nameField + Environment.NewLine,
                 this.priceField == null ? string.Empty : this.priceField.ToString() + Environment.NewLine,
                 this.locationField == null ? string.Empty : this.locationField.ToString() + Environment.NewLine,
-                this.descriptionField.Length == 0 ? string.Empty : this.descriptionField.ToString() + Environment.NewLine,
+                this.descriptionField.Length == 0 ? string.Empty : this.descriptionField + Environment.NewLine,
                 this.ticketStatusField.ToString() + Environment.NewLine,
-                this.linkField.Length == 0 ? string.Empty : this.linkField.ToString() + Environment.NewLine,
-                this.linkTicketsField.Length == 0 ? string.Empty : this.linkTicketsField.ToString() + Environment.NewLine,
-                this.merchantNameField.Length == 0 ? string.Empty : this.merchantNameField.ToString() + Environment.NewLine,
+                this.linkField.Length == 0 ? string.Empty : this.linkField + Environment.NewLine,
+                this.linkTicketsField.Length == 0 ? string.Empty : this.linkTicketsField + Environment.NewLine,
+                this.merchantNameField.Length == 0 ? string.Empty : this.merchantNameField + Environment.NewLine,
                 this.dateTimeStartField == null ? string.Empty : this.dateTimeStartField.ToString() + Environment.NewLine,
                 this.dateTimeEndField == null ? string.Empty : this.dateTimeEndField.ToString() + Environment.NewLine);
         }
@@ -338,7 +338,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Event
 
         public override string ToString()
         {
-            return this.ToXml().ToString();
+            return this.ToXml();
         }
 
         #endregion

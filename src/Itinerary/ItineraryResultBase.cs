@@ -232,7 +232,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Itinerary
             {
                 return String.Format(
                     "{0}{1}{2}{3}",
-                this.userSessionIdField == null || this.userSessionIdField.Length == 0 ? string.Empty : this.userSessionIdField.ToString() + Environment.NewLine,
+                this.userSessionIdField == null || this.userSessionIdField.Length == 0 ? string.Empty : this.userSessionIdField + Environment.NewLine,
                 fareDestinationToField == null || fareDestinationToField.Count == 0 ? string.Empty : String.Join(Environment.NewLine, fareDestinationToField) + Environment.NewLine,
                 fareDestinationBackField == null || fareDestinationBackField.Count == 0 ? string.Empty : String.Join(Environment.NewLine, fareDestinationBackField) + Environment.NewLine,
                 (this.fareComponentField is FareComponent && (this.fareComponentField.ToString() != null)) ? this.fareComponentField.ToString() + Environment.NewLine : string.Empty);
