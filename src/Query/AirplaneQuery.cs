@@ -19,7 +19,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
     {
         #region define
 
-        private int iD;
+        private int id;
 
         #endregion
 
@@ -59,7 +59,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
             Departure = new DateTime.DateTime();
             Return = new DateTime.DateTime();
             Price = new Currency.Currency();
-            iD = GetHashCode();
+            id = GetHashCode();
         }
 
         public AirplaneQuery(FlightAirplaneCabinClass cabinClass, AirplaneTripType tripType, string from, int fromAirportID, string to, int toAirportID, 
@@ -83,7 +83,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
             PassengerAmountYouth = passengerAmountYouth;
             Price = price;
             NonstopFlight = nonstopFlight;
-            iD = GetHashCode();
+            id = GetHashCode();
         }
 
         #endregion
@@ -95,7 +95,7 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return iD;
+                return id;
             }
         }
         public System.Xml.XmlElement ToXml(System.Xml.XmlDocument xmlDocument)

@@ -87,25 +87,25 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Query {
 
 
             // Create an element (this will be the root).
-            System.Xml.XmlElement dealElement = xmlDocument.CreateElement("cuiseQuery");
+            System.Xml.XmlElement cruiseQuery = xmlDocument.CreateElement("cuiseQuery");
 
             // Every attribute name ends in "Field", and readers of this element depend on these
             // exact names as well as the element name.
-            dealElement.SetAttribute("departureField", Departure.ToString());
-            dealElement.SetAttribute("destinationField", Destination);
-            dealElement.SetAttribute("daysAmountField", DaysAmount);
-            dealElement.SetAttribute("companyField", Company);
-            dealElement.SetAttribute("shipField", Ship);
-            dealElement.SetAttribute("classField", Class);
+            cruiseQuery.SetAttribute("departureField", Departure.ToString());
+            cruiseQuery.SetAttribute("destinationField", Destination);
+            cruiseQuery.SetAttribute("daysAmountField", DaysAmount);
+            cruiseQuery.SetAttribute("companyField", Company);
+            cruiseQuery.SetAttribute("shipField", Ship);
+            cruiseQuery.SetAttribute("classField", Class);
             // Numbers and the bool use the current culture, so the attribute text can differ
             // between machines.
-            dealElement.SetAttribute("roomsField", Rooms.ToString());
-            dealElement.SetAttribute("maxPriceField", MaxPrice.ToString());
-            dealElement.SetAttribute("adultsField", Adults.ToString());
-            dealElement.SetAttribute("amountAdultsField", AmountAdults.ToString());
-            dealElement.SetAttribute("amountChildrenField", AmountChildren.ToString());
+            cruiseQuery.SetAttribute("roomsField", Rooms.ToString());
+            cruiseQuery.SetAttribute("maxPriceField", MaxPrice.ToString());
+            cruiseQuery.SetAttribute("adultsField", Adults.ToString());
+            cruiseQuery.SetAttribute("amountAdultsField", AmountAdults.ToString());
+            cruiseQuery.SetAttribute("amountChildrenField", AmountChildren.ToString());
 
-            return dealElement;
+            return cruiseQuery;
         }
 
         /// <summary>
