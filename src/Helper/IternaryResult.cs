@@ -9,13 +9,13 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Helper {
         /// an empty list and a null list throws.
         /// </summary>
         public static System.Collections.Generic.List<string> StripAirline(System.Collections.Generic.List<Basic.Flight.Flight> list) {
-            var l = new System.Collections.Generic.List<string>();
+            var airlines = new System.Collections.Generic.List<string>();
 
-            foreach (var f in list) {
-                if (!l.Contains(f.Airline)) l.Add(f.Airline);
+            foreach (var flight in list) {
+                if (!airlines.Contains(flight.Airline)) airlines.Add(flight.Airline);
             }
 
-            return l;
+            return airlines;
         }
 
         /// <summary>
@@ -23,17 +23,17 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Helper {
         /// airport; duplicates are dropped and first-seen order is kept.
         /// </summary>
         public static System.Collections.Generic.List<string> StripAirports(System.Collections.Generic.List<Basic.Flight.Flight> list, bool fromAirports) {
-            var l = new System.Collections.Generic.List<string>();
+            var airports = new System.Collections.Generic.List<string>();
 
-            foreach (var f in list) {
+            foreach (var flight in list) {
                 if (fromAirports) {
-                    if (!l.Contains(f.FlightInformation.DepartureFrom)) l.Add(f.FlightInformation.DepartureFrom);
+                    if (!airports.Contains(flight.FlightInformation.DepartureFrom)) airports.Add(flight.FlightInformation.DepartureFrom);
                 } else {
-                    if (!l.Contains(f.FlightInformation.ArrivalAt)) l.Add(f.FlightInformation.ArrivalAt);
+                    if (!airports.Contains(flight.FlightInformation.ArrivalAt)) airports.Add(flight.FlightInformation.ArrivalAt);
                 }
             }
 
-            return l;
+            return airports;
         }
 
         /// <summary>
@@ -48,19 +48,19 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Helper {
             var fromAirlineAdd = StripAirline(valueToAdd.FareDestinationTo);
             var backAirlineAdd = StripAirline(valueToAdd.FareDestinationBack);
 
-            foreach (Itinerary.ItineraryResultBase i in list) {
+            foreach (Itinerary.ItineraryResultBase itinerary in list) {
 
-                var fromAirports = StripAirports(i.FareDestinationTo, true);
-                var backAirports = StripAirports(i.FareDestinationBack, false);
-                var fromAirline = StripAirline(i.FareDestinationTo);
-                var backAirline = StripAirline(i.FareDestinationBack);
+                var fromAirports = StripAirports(itinerary.FareDestinationTo, true);
+                var backAirports = StripAirports(itinerary.FareDestinationBack, false);
+                var fromAirline = StripAirline(itinerary.FareDestinationTo);
+                var backAirline = StripAirline(itinerary.FareDestinationBack);
 
                 // Items with no FareComponent are never treated as matches; the candidate's own
                 // FareComponent is read without a null check.
-                if (i.FareComponent != null) {
+                if (itinerary.FareComponent != null) {
                     // Order of the stripped lists matters only as far as ListUtil.ListEquals
                     // compares order.
-                    if ((i.FareComponent.FareAmountTotal.Amount.Equals(valueToAdd.FareComponent.FareAmountTotal.Amount) &&
+                    if ((itinerary.FareComponent.FareAmountTotal.Amount.Equals(valueToAdd.FareComponent.FareAmountTotal.Amount) &&
                         FenriTor.Rendalor.Common.Helper.ListUtil.ListEquals(fromAirports, fromAirportsAdd) &&
                         FenriTor.Rendalor.Common.Helper.ListUtil.ListEquals(backAirports, backAirportsAdd) &&
                         FenriTor.Rendalor.Common.Helper.ListUtil.ListEquals(fromAirline, fromAirlineAdd) &&

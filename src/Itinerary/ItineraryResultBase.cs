@@ -193,26 +193,26 @@ namespace FenriTor.Rendalor.ObjectModel.Branches.Itinerary
                 //set attributes
                 itineraryresultbase.SetAttribute("userSessionIdField", this.userSessionIdField);
 
-                // insert thefaredestinatioTo
+                // insert the fareDestinationTo flights
                 if (this.fareDestinationToField != null)
                 {
                     if (this.fareDestinationToField.Count > 0)
                     {
-                        foreach (Flight lDestinatioTo in this.fareDestinationToField)
+                        foreach (Flight flightTo in this.fareDestinationToField)
                         {
-                            itineraryresultbase.AppendChild(lDestinatioTo.ToXml(xmlDocument));
+                            itineraryresultbase.AppendChild(flightTo.ToXml(xmlDocument));
                         }
                     }
                 }
 
-                // insert thefaredestinatioBack
+                // insert the fareDestinationBack flights
                 if (this.fareDestinationBackField != null)
                 {
                     if (this.fareDestinationBackField.Count > 0)
                     {
-                        foreach (Flight lDestinatioBack in this.fareDestinationBackField)
+                        foreach (Flight flightBack in this.fareDestinationBackField)
                         {
-                            itineraryresultbase.AppendChild(lDestinatioBack.ToXml(xmlDocument));
+                            itineraryresultbase.AppendChild(flightBack.ToXml(xmlDocument));
                         }
                     }
                 }
